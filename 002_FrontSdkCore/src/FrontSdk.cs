@@ -2,7 +2,7 @@ using FrontCore.BusinessLayer;
 using FrontCore.EntityObjects;
 using NASA.PROCNASA.BusinessLayer;
 using NASA.PROCNASA.Classes;
-using NASA.PROCNASA.GLOBAL;
+using NASA.PROCNASA;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -772,7 +772,7 @@ namespace FrontSdkCore
 "dircom08," +
 "fhahist08," +
 "firmar08," +
-"id," +
+"Id," +
 "mail08," +
 "no_hue08," +
 "nomcom08," +

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
-using Telsaria;
-using EvreraCore;
 using FrontSdkCore;
 
 namespace FrontSdkCore
