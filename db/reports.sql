@@ -1,1 +1,1 @@
--- placeholder
+-- Catálogo de reportes (REPORTES).
