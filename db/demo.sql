@@ -20,6 +20,10 @@ INSERT INTO DB_DATOS (nombreda, paisda, ciudadda, numresda, numhabda, numhuesda,
 VALUES ('Ana Torres', 'España', 'Madrid', 404, 0, 0, 2, 1400, 0, '2026-12-13', '2026-12-21', '2026-12-24', 'R', 'N');
 INSERT INTO DB_DATOS (nombreda, paisda, ciudadda, numresda, numhabda, numhuesda, numperda, tarifada, deposida, fharesda, fhaentda, fhasalda, statusda, garantiada)
 VALUES ('Luis Gómez', 'México', 'León', 405, 0, 0, 1, 1100, 800, '2026-12-02', '2026-12-19', '2026-12-21', 'R', 'S');
+INSERT INTO DB_DATOS (nombreda, paisda, ciudadda, numresda, numhabda, numhuesda, numperda, tarifada, deposida, fharesda, fhaentda, fhasalda, statusda, garantiada, iniregda, horasalida)
+VALUES ('Carlos Ruiz', 'México', 'Querétaro', 406, 104, 1004, 1, 1250, 0, '2026-11-28', '2026-12-09', '2026-12-12', 'S', 'N', 'demo', '12:40');
+INSERT INTO DB_DATOS (nombreda, paisda, ciudadda, numresda, numhabda, numhuesda, numperda, tarifada, deposida, fharesda, fhaentda, fhasalda, statusda, garantiada)
+VALUES ('Sofía Herrera', 'Chile', 'Santiago', 407, 103, 0, 2, 1350, 0, '2026-12-12', '2026-12-13', '2026-12-16', 'R', 'N');
 
 INSERT INTO DB_CAPCT (cgrupo, cnumero, creser, ccuarto, ccuenta, ccargo, ccredito, cstatus, cfecha, crefer, cnumhues, crefnum, chora, ctipmov, coriext, idrelcan)
 VALUES (1, 1, 401, 101, 100, 1500, 0, 1, '2026-12-10', 'Renta', 1001, 0, '15:00', 'C', FALSE, 0);
@@ -27,6 +31,8 @@ INSERT INTO DB_CAPCT (cgrupo, cnumero, creser, ccuarto, ccuenta, ccargo, ccredit
 VALUES (2, 2, 401, 101, 200, 350, 0, 1, '2026-12-11', 'Restaurante', 1001, 77, '21:10', 'C', FALSE, 0);
 INSERT INTO DB_CAPCT (cgrupo, cnumero, creser, ccuarto, ccuenta, ccargo, ccredito, cstatus, cfecha, crefer, cnumhues, crefnum, chora, ctipmov, coriext, idrelcan)
 VALUES (9, 3, 402, 102, 900, 0, 500, 1, '2026-12-11', 'Depósito', 1002, 0, '12:00', 'A', FALSE, 0);
+INSERT INTO DB_CAPCT (cgrupo, cnumero, creser, ccuarto, ccuenta, ccargo, ccredito, cstatus, cfecha, crefer, cnumhues, crefnum, chora, ctipmov, coriext, idrelcan)
+VALUES (9, 4, 405, 0, 900, 0, 800, 1, '2026-12-03', 'Depósito', 0, 0, '10:30', 'A', FALSE, 0);
 
 INSERT INTO MASHUE72 (cvecta72, numres72, numhue72, status72, numhab72, credit72, tipcre72) VALUES (9001, 0, 1003, 'A', 9001, 'S', 'E');
 INSERT INTO MASHUE72 (cvecta72, numres72, numhue72, status72, numhab72, credit72, tipcre72) VALUES (9002, 401, 1001, 'A', 101, 'N', 'P');

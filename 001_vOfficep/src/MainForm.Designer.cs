@@ -1,3 +1,4 @@
+namespace vOfficep.Forms;
 public partial class MainForm : NASA.CONSOFT.WinForms.ConsoftMainMenuRibbonMDIForm {
 
     private void InitializeComponentPart6() {

@@ -1,20 +1,15 @@
 using System;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraSplashScreen;
 
 using NASA.PROCNASA;
-using NASA.PROCNASA.GLOBAL;
+using static NASA.PROCNASA.GLOBAL;
 using NASA.CONSOFT;
-using NASA.CONSOFT.Visual;
-using NASA.CONSOFT.WinForms.Visual;
 using NASA.CONSOFT.WinForms.Common;
 using NASA.CONSOFT.WinForms.eBook;
 using NASA.CONSOFT.WinForms;
 using NASA.CONSOFT.CoreFoundation;
 using NASA.CONSOFT.CoreFoundation.eBook.EntityObjects;
 using NASA.CONSOFT.CoreFoundation.eBook.BusinessLayer;
-using NASA.CONSOFT.BusinessFoundation;
 using FrontWinForms.Classes;
 using System.Windows.Forms;
 using System.Collections.Generic;

@@ -1,18 +1,10 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using LORVAVEX.MINETRA;
-using LORVAVEX.MINETRA.WinForms;
-using LORVAVEX.MINETRA.Logic;
-using LORVAVEX.MINETRA.Standard;
-using LORVAVEX.Procnasa.Logic;
-using LORVAVEX.Procnasa.Presentation;
-using LORVAVEX.Procnasa.Logic.wsMTofficeBG;
-using DevExpress.XtraPrinting;
-using LORVAVEX.FRONT.WinForms;
+using NASA.CONSOFT.WinForms;
 
 namespace vOfficep.Forms
 {
-    public partial class MainForm : MinetraMainMenuRibbonMDIForm
+    public partial class MainForm : ConsoftMainMenuRibbonMDIForm
     {
         /// <summary>
         /// Every bar item is created and registered before InitializeComponentPart2 through Part6

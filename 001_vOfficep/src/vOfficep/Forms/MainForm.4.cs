@@ -1,10 +1,6 @@
 #region USING
 
-using DevExpress.Data;
 using DevExpress.XtraBars;
-using LORVAVEX.MINETRA.Logic;
-using LORVAVEX.MINETRA.Presentation;
-using LORVAVEX.MINETRA.WinForms;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
@@ -950,6 +946,7 @@ namespace vOfficep.Forms
             // barButtonItem113
             // 
             this.barButtonItem113.Caption = "Cargos y anticipos a cuentas maestras";
+            this.barButtonItem113.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.BarButtonItem113_ItemClick);
             this.barButtonItem113.Id = 195;
             this.barButtonItem113.Name = "barButtonItem113";
             // 

@@ -3,21 +3,14 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Docking;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
-using LORVAVEX.MINETRA.WinForms;
-using LORVAVEX.MINETRA.Presentation;
-using LORVAVEX.MINETRA.Presentation.WinForms;
+using NASA.CONSOFT.WinForms;
 using DevExpress.XtraSplashScreen;
 using System.Data.SqlClient;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.Controls;
 using System.Collections.Generic;
 
 
 namespace vOfficep.Forms {
-	public partial class MainForm : MinetraMainMenuRibbonMDIForm {
+	public partial class MainForm : ConsoftMainMenuRibbonMDIForm {
 
 		private void InitializeComponentPart4() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
