@@ -1,4 +1,3 @@
-using System;
 using System.Data;
 using FrontCore.DataLayer;
 using FrontCore.EntityObjects;
@@ -16,12 +15,7 @@ namespace FrontCore.BusinessLayer
         /// </summary>
         public CLS_CONFI_Info GetConfiConfig(IDbTransaction transaction = null)
         {
-            DataTable dtTable = GetTable("", "", transaction);
-            if (dtTable.Rows.Count == 0)
-            {
-                throw new Exception("No existe la configuración general del hotel (CONFI).");
-            }
-            return GetEntityObject(dtTable.Rows[0]);
+            return GetConfigRow(transaction, "No existe la configuración general del hotel (CONFI).");
         }
     }
 }

@@ -20,12 +20,7 @@ namespace FrontCore.BusinessLayer
 
         public CLS_TAB_HT_Info GetTabHtConfig(IDbTransaction transaction = null)
         {
-            DataTable dtTable = GetTable("", "", transaction);
-            if (dtTable.Rows.Count == 0)
-            {
-                throw new Exception("No existe la configuración del hotel (TAB_HT).");
-            }
-            return GetEntityObject(dtTable.Rows[0]);
+            return GetConfigRow(transaction, "No existe la configuración del hotel (TAB_HT).");
         }
 
         /// <summary>

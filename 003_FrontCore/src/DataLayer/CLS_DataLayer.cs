@@ -60,6 +60,17 @@ namespace FrontCore.DataLayer
             return pInfo;
         }
 
+        /// <summary>El único registro de una tabla de configuración; sin él, una excepción con el mensaje dado.</summary>
+        protected T GetConfigRow(IDbTransaction transaction, string missingMessage)
+        {
+            DataTable dtTable = GetTable("", "", transaction);
+            if (dtTable.Rows.Count == 0)
+            {
+                throw new Exception(missingMessage);
+            }
+            return GetEntityObject(dtTable.Rows[0]);
+        }
+
         public T GetEntityObject(int id, IDbTransaction transaction = null)
         {
             DataTable dtTable = SqlHelper.ExecuteDataTable(GLOBAL.CONFIG.CONN_STRING_SIST, $"SELECT * FROM {m_TableName} WHERE {KeyColumn} = @p0", transaction, id);
