@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Starts Firebird on 127.0.0.1:3050 (unless it already listens), makes the database anew in
-# .data/ (git-ignored) from db/schema.sql, the report catalogue, and with --demo db/demo.sql, and
-# writes NASA.config into each folder given.
+# Firebird's data folder, under a name of this checkout's own, from db/schema.sql, the report
+# catalogue, and with --demo db/demo.sql, and writes NASA.config into each folder given.
 # Usage: scripts/db.sh [--demo] [config-folder...]
 set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
@@ -12,9 +12,7 @@ if ! (exec 3<>/dev/tcp/127.0.0.1/3050) 2>/dev/null; then
   su -s /bin/sh firebird -c "/usr/sbin/fbguard -daemon -forever"
   for _ in $(seq 1 50); do (exec 3<>/dev/tcp/127.0.0.1/3050) 2>/dev/null && break; sleep 0.2; done
 fi
-mkdir -p "$root/.data"
-chown firebird:firebird "$root/.data"
-db="$root/.data/hotel.fdb"
+db="/var/lib/firebird/3.0/data/hotel-$(printf '%s' "$root" | md5sum | cut -c1-12).fdb"
 rm -f "$db"
 sql() { isql-fb -q -bail -user "$ISC_USER" -password "$ISC_PASSWORD" "127.0.0.1:$db" -i "$1"; }
 echo "CREATE DATABASE '127.0.0.1:$db' USER '$ISC_USER' PASSWORD '$ISC_PASSWORD' DEFAULT CHARACTER SET UTF8;" | isql-fb -q -bail
