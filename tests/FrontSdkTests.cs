@@ -55,7 +55,7 @@ namespace Tests
         public void Cargos_GenerarThenFindAndList()
         {
             double id = sdk.GenerarCargo(new DB_CAPCT_SDK_Info { cgrupo = 1, ccuarto = 101, cnumhues = 1001, ccargo = 1500.5, crefer = " Renta ", cfecha = new DateTime(2026, 12, 10) });
-            sdk.GenerarCargo(new DB_CAPCT_SDK_Info { cgrupo = 2, ccuarto = 101, cnumhues = 1001, ccargo = 300 });
+            sdk.GenerarCargo(new DB_CAPCT_SDK_Info { cgrupo = 2, ccuarto = 101, cnumhues = 1001, ccuenta = 200, ccargo = 300 });
             sdk.GenerarCargo(new DB_CAPCT_SDK_Info { cgrupo = 3, ccuarto = 102, cnumhues = 1002, ccargo = 90 });
             Assert.True(id > 0);
 
@@ -68,6 +68,7 @@ namespace Tests
 
             Assert.Equal("1|1001*2|1001*", sdk.GetListCargos(101));
             Assert.Equal("2|1001*", sdk.GetListCargos(101, OmitirGrupos: "1, 3"));
+            Assert.Equal("2|1001*", sdk.GetListCargos(101, cuenta: 200));
             Assert.Equal("3|1002*", sdk.GetListCargos(nHuesped: 1002, OmitirGrupos: ""));
         }
 

@@ -93,6 +93,8 @@ namespace Tests
                 Assert.NotNull(WaitForModuleLine("prueba secreta EA 4"));
                 Item(menu, "Menú", "Reservación", "Nueva Reservación").PerformClick();
                 Assert.NotNull(WaitForModuleLine("prueba secreta BAA 1 1"));
+                Option("REGISTRO", "5", "7").PerformOption();
+                Assert.NotNull(WaitForModuleLine("prueba secreta REGISTRO 5"));
 
                 var windows = Windows(() => Item(menu, "Archivo", "Reservaciones", "Reservaciones que no llegaron").PerformClick());
                 var report = Assert.Single(windows);

@@ -229,6 +229,7 @@ namespace FrontSdkCore
                 ccuarto = Convert.ToDecimal(nHabitacion),
                 cnumhues = Convert.ToDecimal(nHuesped),
                 crefnum = Convert.ToDecimal(nCheque),
+                ccuenta = Convert.ToDecimal(cuenta),
             };
 
             List<CLS_DB_CAPCT_Info> lstItems = new CLS_DB_CAPCT_BAL().GetListCargos(FilterItem, OmitirGrupos);

@@ -12,13 +12,13 @@ namespace FrontCore.BusinessLayer
         }
 
         /// <summary>
-        /// Cargos del cuarto, huésped y cheque del filtro (los que no son cero), menos los de los
+        /// Cargos del cuarto, huésped, cheque y cuenta del filtro (los que no son cero), menos los de los
         /// grupos en OmitirGrupos (separados por comas).
         /// </summary>
         public List<CLS_DB_CAPCT_Info> GetListCargos(CLS_DB_CAPCT_Info filter, string OmitirGrupos)
         {
             List<decimal> lstOmitir = (OmitirGrupos ?? "").Split(new[] { ',' }, System.StringSplitOptions.RemoveEmptyEntries).Select(p => decimal.Parse(p.Trim())).ToList();
-            return FindBy(new CLS_DB_CAPCT_Info() { ccuarto = filter.ccuarto, cnumhues = filter.cnumhues, crefnum = filter.crefnum }).Where(p => !lstOmitir.Contains(p.cgrupo)).ToList();
+            return FindBy(new CLS_DB_CAPCT_Info() { ccuarto = filter.ccuarto, cnumhues = filter.cnumhues, crefnum = filter.crefnum, ccuenta = filter.ccuenta }).Where(p => !lstOmitir.Contains(p.cgrupo)).ToList();
         }
     }
 }

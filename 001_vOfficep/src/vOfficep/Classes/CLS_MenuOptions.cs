@@ -255,7 +255,7 @@ namespace vOfficep.Classes
                     execute.ExecuteOption("ANYCDD", gUsuario.Login + " " + gUsuario.Password + " " + OptionKeys + " " + ParameterList[0], "");
                     break;
                 case "REGISTRO":
-                    execute.ExecuteOption("REGISTRO", gUsuario.Login + " " + gUsuario.Password + " " + OptionKeys + " " + (ParameterList.Count() > 1 ? ParameterList[0] + " " + ParameterList[1] + " " + ParameterList[2] : ParameterList.Count() > 0 ? ParameterList[0] : "0"), "");
+                    execute.ExecuteOption("REGISTRO", gUsuario.Login + " " + gUsuario.Password + " " + OptionKeys + " " + (ParameterList.Count() > 2 ? ParameterList[0] + " " + ParameterList[1] + " " + ParameterList[2] : ParameterList.Count() > 0 ? ParameterList[0] : "0"), "");
                     break;
                 case "RECON":
                     execute.ExecuteOption("RECON", string.Format("{0} {1} {2} {3}", gUsuario.Login, gUsuario.Password, OptionKeys, Convert.ToInt32(ParameterList.Count() > 0 ? ParameterList[0] : "0")), "");
@@ -567,7 +567,7 @@ namespace vOfficep.Classes
                             {
                                 Msg = string.Empty;
                                 Msg = bal3.Cancela_Reserva(ref info3);
-                                if (cSilencio && !string.IsNullOrEmpty(Msg))
+                                if (!cSilencio && !string.IsNullOrEmpty(Msg))
                                 {
                                     MessageBox.Show(Msg, "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 }
