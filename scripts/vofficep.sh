@@ -4,7 +4,7 @@
 # "vOfficep.exe demo demo [OPTION params...]", under Xvfb where there is no display.
 set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
-out="$root/001_vOfficep/src/bin/Debug/net48"
+out="$root/vOfficep/bin/Debug/net48"
 dotnet build "$root/vOfficep.slnx" -nologo -v quiet
 bash "$root/scripts/db.sh" --demo "$out"
 run=(mono "$out/vOfficep.exe" demo demo "$@")
