@@ -130,7 +130,7 @@ namespace vOfficep.Classes
                     execute.ExecuteOption("CDAA", string.Format("{0} {1} {2} {3} {4}", gUsuario.Login, gUsuario.Password, OptionKeys, Convert.ToInt32(ParameterList.Count() > 0 ? ParameterList[0] : "0"), Convert.ToInt32(ParameterList.Count() > 1 ? ParameterList[1] : "0")), "");
                     break;
                 case "CDAB":
-                    execute.ExecuteOption("CDAB", string.Format("{0} {1} {2} {3} {4}", gUsuario.Login, gUsuario.Password, OptionKeys, Convert.ToInt32(ParameterList.Count() > 0 ? ParameterList[0] : "0"), Convert.ToString(ParameterList.Count() > 1 ? ParameterList[1] : "")), "");
+                    execute.ExecuteOption("CDAB", string.Format("{0} {1} {2} {3} {4}", gUsuario.Login, gUsuario.Password, OptionKeys, Convert.ToInt32(ParameterList.Count() > 0 ? ParameterList[0] : "0"), (ParameterList.Count() > 1 ? ParameterList[1] : "")), "");
                     break;
                 case "CDBA":
                     PerformReport("RPT_AmaDeLlaves_DeTodoElHotel");
@@ -296,11 +296,9 @@ namespace vOfficep.Classes
             try
             {
                 m_Parameters[0] = m_Parameters[0].Replace(",", ";");
-                var objBal3 = new CLS_DB_CAPCT_Info();
                 var objBal2 = new CLS_ReportBAL();
-                CLS_ReportInfo objInfo2 = new CLS_ReportInfo();
                 ArrayList respuestas = new ArrayList();
-                objInfo2 = objBal2.GetReport("RPT_DEPOSITOS_POR_RESERVACION");
+                CLS_ReportInfo objInfo2 = objBal2.GetReport("RPT_DEPOSITOS_POR_RESERVACION");
                 if (objInfo2 == null)
                 {
                     throw new Exception("No se ha encontrado el reporte");
@@ -328,8 +326,7 @@ namespace vOfficep.Classes
                 var bal = new CLS_DB_DATOS_BAL();
                 var info = new CLS_DB_DATOS_Info();
                 var bal2 = new CLS_CONFI_BAL();
-                var info2 = new CLS_CONFI_Info();
-                info2 = bal2.GetConfiConfig();
+                var info2 = bal2.GetConfiConfig();
                 if (ParameterList.Count > 2)
                 {
                     info = bal.GetEntityObject(Convert.ToInt32(ParameterList[2] != null ? ParameterList[2] : "0"), null);
@@ -359,9 +356,6 @@ namespace vOfficep.Classes
                     f.Close();
                     f.Dispose();
                 }
-                bal = null;
-                info = null;
-                info2 = null;
             }
             catch (Exception ex)
             {
@@ -374,8 +368,7 @@ namespace vOfficep.Classes
             try
             {
                 var bal2 = new CLS_TAB_HT_BAL();
-                var info2 = new CLS_TAB_HT_Info();
-                info2 = bal2.GetEntityObject(bal2.GetTable().Rows[0]);
+                var info2 = bal2.GetEntityObject(bal2.GetTable().Rows[0]);
                 var f = new FrontWinForms.Forms.xFRC020001()
                 {
                     CurrentDate = info2.fha100.AddDays(1),
@@ -400,10 +393,9 @@ namespace vOfficep.Classes
             try
             {
                 var bal3 = new CLS_ReportBAL();
-                NASA.CONSOFT.CoreFoundation.eBook.EntityObjects.CLS_ReportInfo innf3 = new NASA.CONSOFT.CoreFoundation.eBook.EntityObjects.CLS_ReportInfo();
-                innf3 = bal3.GetReport(ReportName);
+                var info3 = bal3.GetReport(ReportName);
                 var report = new CLS_Report();
-                report.PerformReport(innf3.Id, respuestas, 0);
+                report.PerformReport(info3.Id, respuestas, 0);
             }
             catch (Exception ex)
             {
@@ -491,14 +483,12 @@ namespace vOfficep.Classes
             DevExpress.XtraSplashScreen.SplashScreenManager m_waitForm = new DevExpress.XtraSplashScreen.SplashScreenManager(ParentForm, typeof(WaitForm1), true, true);
             try
             {
-                var info = new CLS_TAB_HT_Info();
                 var bal = new CLS_TAB_HT_BAL();
-                info = bal.GetEntityObject(bal.GetTable().Rows[0]);
-                var info2 = new CLS_CONFI_Info();
+                var info = bal.GetEntityObject(bal.GetTable().Rows[0]);
 
                 var Msg = string.Empty;
                 int Opcion = (int.Parse(ParameterList[0]) == 1 ? 1 : 0);
-                bool cSilencio = (int.Parse(ParameterList[1]) == 1 ? true : false);
+                bool cSilencio = int.Parse(ParameterList[1]) == 1;
                 string DatosIds = ParameterList.Count > 2 ? (!string.IsNullOrEmpty(ParameterList[2]) ? ParameterList[2] : string.Empty) : string.Empty;
                 int i = 0;
                 var strIds = new string[] { };
@@ -511,7 +501,7 @@ namespace vOfficep.Classes
                 if (Opcion == 1)
                 {
                     var bal2 = new CLS_CONFI_BAL();
-                    info2 = bal2.GetEntityObject(bal2.GetTable().Rows[0]);
+                    var info2 = bal2.GetEntityObject(bal2.GetTable().Rows[0]);
                     if (info2.usavenrese == "S")
                     {
                         if (info2.diasvenres > decimal.Zero)
@@ -522,8 +512,7 @@ namespace vOfficep.Classes
                             sb.AppendFormat($"AND STATUSDA = '{"R"}' ");
                             sb.AppendFormat($"AND GARANTIADA != 'S' ");
                             sb.AppendFormat($"AND DEPOSIDA <= 0");
-                            var dtab = default(DataTable);
-                            dtab = bal3.GetTable(sb.ToString());
+                            var dtab = bal3.GetTable(sb.ToString());
                             if (dtab.Rows.Count > 0)
                             {
                                 strIds = new string[dtab.Rows.Count];
@@ -561,11 +550,9 @@ namespace vOfficep.Classes
                         {
                             m_waitForm.SetWaitFormCaption("Cancelando...");
                             m_waitForm.SetWaitFormDescription($"{i} de {strIds.Count()}");
-                            var info3 = new CLS_DB_DATOS_Info();
-                            info3 = bal3.GetEntityObject(int.Parse(reserva), null);
+                            var info3 = bal3.GetEntityObject(int.Parse(reserva), null);
                             if (info3.Id > 0)
                             {
-                                Msg = string.Empty;
                                 Msg = bal3.Cancela_Reserva(ref info3);
                                 if (!cSilencio && !string.IsNullOrEmpty(Msg))
                                 {
