@@ -7,7 +7,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
-using static System.Runtime.InteropServices.ComTypes.ITypeInfo;
 
 namespace FrontSdkCore
 {
@@ -88,7 +87,7 @@ namespace FrontSdkCore
 
                 foreach (System.Data.DataRow dataRow in dtDataTable.Rows)
                 {
-                    cResult += (this.ConcatObject((CLS_DB_DATOS_Info)pCLS_DB_DATOS_BAL.GetEntityObject(dataRow), ConcatCols).Replace("*", " ") + "*");
+                    cResult += (this.ConcatObject(pCLS_DB_DATOS_BAL.GetEntityObject(dataRow), ConcatCols).Replace("*", " ") + "*");
                 }
 
                 return cResult;
@@ -367,8 +366,8 @@ namespace FrontSdkCore
                     Filter.histmov = CapCt_SDK_Info.histmov;
                 }
 
-                var i = pCLS_DB_CAPCT_BAL.FindBy(Filter);
-                foreach (var item in i)
+                var _lstResult = pCLS_DB_CAPCT_BAL.FindBy(Filter);
+                foreach (var item in _lstResult)
                 {
                     string ConcatCols = "cage," +
                     "canfac," +
@@ -426,10 +425,8 @@ namespace FrontSdkCore
 
         public string GetTabHtConfig()
         {
-            CLS_TAB_HT_Info pCLS_TAB_HT_Info = new CLS_TAB_HT_Info();
-
             CLS_TAB_HT_BAL pCLS_TAB_HT_BAL = new CLS_TAB_HT_BAL();
-            pCLS_TAB_HT_Info = pCLS_TAB_HT_BAL.GetTabHtConfig(null);
+            CLS_TAB_HT_Info pCLS_TAB_HT_Info = pCLS_TAB_HT_BAL.GetTabHtConfig(null);
 
             return this.ConcatObject(pCLS_TAB_HT_Info, "");
         }
@@ -445,15 +442,15 @@ namespace FrontSdkCore
             {
                 string cResult = string.Empty;
 
-                CLS_MASHUE72_BAL pCLS_DATOS_BAL = new CLS_MASHUE72_BAL();
+                CLS_MASHUE72_BAL pCLS_MASHUE72_BAL = new CLS_MASHUE72_BAL();
 
-                System.Data.DataTable dtDataTable = pCLS_DATOS_BAL.GetTable();
+                System.Data.DataTable dtDataTable = pCLS_MASHUE72_BAL.GetTable();
 
                 string ConcatCols = "";
 
                 foreach (System.Data.DataRow dataRow in dtDataTable.Rows)
                 {
-                    cResult += (this.ConcatObject(pCLS_DATOS_BAL.GetEntityObject(dataRow), ConcatCols).Replace("*", string.Empty) + "*");
+                    cResult += (this.ConcatObject(pCLS_MASHUE72_BAL.GetEntityObject(dataRow), ConcatCols).Replace("*", string.Empty) + "*");
                 }
 
                 return cResult;
@@ -511,10 +508,10 @@ namespace FrontSdkCore
                     Filter.tipcre72 = masHue_Sdk_Info.tipcre72;
                 }
 
-                var i = pCLS_MASHUE72_BAL.FindBy(Filter);
+                var _lstResult = pCLS_MASHUE72_BAL.FindBy(Filter);
                  
                 string ConcatCols = "";
-                foreach (var item in i)
+                foreach (var item in _lstResult)
                 {
                     cResult += this.ConcatObject(item, ConcatCols).Replace("*", string.Empty) + "*";
                 }
@@ -720,18 +717,12 @@ namespace FrontSdkCore
 
         public string GetCvetabByTipo(string Tipo)
         {
-            string cResult = string.Empty;
-            var _lstResult = new CLS_TABCONF_BAL().GetCvetabByTipo(Tipo);
-
-            return _lstResult;
+            return new CLS_TABCONF_BAL().GetCvetabByTipo(Tipo);
         }
 
         public string GetTipoByCvetab(string Cvetab)
         {
-            string cResult = string.Empty;
-            var _lstResult = new CLS_TABCONF_BAL().GetTipoByCvetab(Cvetab);
-
-            return _lstResult;
+            return new CLS_TABCONF_BAL().GetTipoByCvetab(Cvetab);
         }
 
         public string GetTabEstByTypTab(string Typtab)
@@ -829,23 +820,16 @@ namespace FrontSdkCore
             try
             {
                 string cResult = string.Empty;
-                string cConvertMethod = string.Empty;
 
-                int iRow = 1;
                 if (string.IsNullOrEmpty(fields))
                 {
                     Type type = ObjectCurrent.GetType();
-                    List<System.Reflection.PropertyInfo> Properties = null;
-
-                    Properties = type.GetProperties().OrderBy(o => o.Name).ToList();
+                    List<System.Reflection.PropertyInfo> Properties = type.GetProperties().OrderBy(o => o.Name).ToList();
                     for (int i = 0; i < Properties.Count; i++)
                     {
                         string cResultValueString = getValueFromObject(ObjectCurrent, Properties[i].Name);
 
                         cResult += cResultValueString.Replace("|", string.Empty) + "|";
-
-                        cConvertMethod += string.Format("Db_CapCt_Sdk_Info.{0} = Resultados.Item({1}) {2}", Properties[i].Name, iRow, Environment.NewLine);
-                        iRow++;
                     }
                 }
                 else
@@ -856,9 +840,6 @@ namespace FrontSdkCore
                         string cResultValueString = getValueFromObject(ObjectCurrent, Field.Trim());
 
                         cResult += cResultValueString.Replace("|", string.Empty) + "|";
-
-                        cConvertMethod += string.Format("Db_CapCt_Sdk_Info.{0} = ListaResultados.Item({1}) {2}", Field.Trim(), iRow, Environment.NewLine);
-                        iRow++;
                     }
                 }
 
